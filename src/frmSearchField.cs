@@ -706,7 +706,7 @@ namespace Parallel_Corpus_Processor__ver2_
             this.groupBox2.Controls.Add(this.radNER);
             this.groupBox2.Controls.Add(this.radPOS);
             this.groupBox2.Controls.Add(this.btnSeach);
-            this.groupBox2.Location = new Point(364, 10);
+            this.groupBox2.Location = new System.Drawing.Point(364, 10);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new Size(374, 70);
             this.groupBox2.TabIndex = 11;
@@ -716,7 +716,7 @@ namespace Parallel_Corpus_Processor__ver2_
             // comboBox1
             // 
             this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Location = new Point(139, 19);
+            this.comboBox1.Location = new System.Drawing.Point(139, 19);
             this.comboBox1.Name = "comboBox1";
             this.comboBox1.Size = new Size(124, 24);
             this.comboBox1.Sorted = true;
@@ -726,7 +726,7 @@ namespace Parallel_Corpus_Processor__ver2_
             // radSEM
             // 
             this.radSEM.AutoSize = true;
-            this.radSEM.Location = new Point(81, 20);
+            this.radSEM.Location = new System.Drawing.Point(81, 20);
             this.radSEM.Name = "radSEM";
             this.radSEM.Size = new Size(52, 21);
             this.radSEM.TabIndex = 6;
@@ -737,7 +737,7 @@ namespace Parallel_Corpus_Processor__ver2_
             // radNER
             // 
             this.radNER.AutoSize = true;
-            this.radNER.Location = new Point(15, 43);
+            this.radNER.Location = new System.Drawing.Point(15, 43);
             this.radNER.Name = "radNER";
             this.radNER.Size = new Size(52, 21);
             this.radNER.TabIndex = 5;
@@ -749,7 +749,7 @@ namespace Parallel_Corpus_Processor__ver2_
             // 
             this.radPOS.AutoSize = true;
             this.radPOS.Checked = true;
-            this.radPOS.Location = new Point(15, 20);
+            this.radPOS.Location = new System.Drawing.Point(15, 20);
             this.radPOS.Name = "radPOS";
             this.radPOS.Size = new Size(52, 21);
             this.radPOS.TabIndex = 4;
@@ -761,7 +761,7 @@ namespace Parallel_Corpus_Processor__ver2_
             // btnSeach
             // 
             this.btnSeach.Font = new Font("Tahoma", 10F);
-            this.btnSeach.Location = new Point(282, 19);
+            this.btnSeach.Location = new System.Drawing.Point(282, 19);
             this.btnSeach.Name = "btnSeach";
             this.btnSeach.Size = new Size(69, 24);
             this.btnSeach.TabIndex = 2;
@@ -774,7 +774,7 @@ namespace Parallel_Corpus_Processor__ver2_
             this.groupBox1.BackColor = Color.Transparent;
             this.groupBox1.Controls.Add(this.radViet);
             this.groupBox1.Controls.Add(this.radEng);
-            this.groupBox1.Location = new Point(218, 10);
+            this.groupBox1.Location = new System.Drawing.Point(218, 10);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new Size(129, 70);
             this.groupBox1.TabIndex = 10;
@@ -784,7 +784,7 @@ namespace Parallel_Corpus_Processor__ver2_
             // radViet
             // 
             this.radViet.AutoSize = true;
-            this.radViet.Location = new Point(18, 43);
+            this.radViet.Location = new System.Drawing.Point(18, 43);
             this.radViet.Name = "radViet";
             this.radViet.Size = new Size(95, 21);
             this.radViet.TabIndex = 1;
@@ -796,7 +796,7 @@ namespace Parallel_Corpus_Processor__ver2_
             // 
             this.radEng.AutoSize = true;
             this.radEng.Checked = true;
-            this.radEng.Location = new Point(18, 20);
+            this.radEng.Location = new System.Drawing.Point(18, 20);
             this.radEng.Name = "radEng";
             this.radEng.Size = new Size(68, 21);
             this.radEng.TabIndex = 0;
@@ -813,7 +813,7 @@ namespace Parallel_Corpus_Processor__ver2_
             this.panelResult.Controls.Add(this.lb_language1);
             this.panelResult.Controls.Add(this.dataGridView2);
             this.panelResult.Controls.Add(this.dataGridView1);
-            this.panelResult.Location = new Point(12, 87);
+            this.panelResult.Location = new System.Drawing.Point(12, 87);
             this.panelResult.Margin = new Padding(3, 4, 3, 4);
             this.panelResult.Name = "panelResult";
             this.panelResult.Size = new Size(952, 605);
@@ -824,7 +824,7 @@ namespace Parallel_Corpus_Processor__ver2_
             this.lb_result.AutoSize = true;
             this.lb_result.Font = new Font("Tahoma", 9.75F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.lb_result.ForeColor = SystemColors.HotTrack;
-            this.lb_result.Location = new Point(442, 8);
+            this.lb_result.Location = new System.Drawing.Point(442, 8);
             this.lb_result.Name = "lb_result";
             this.lb_result.Size = new Size(139, 16);
             this.lb_result.TabIndex = 3;
@@ -833,7 +833,7 @@ namespace Parallel_Corpus_Processor__ver2_
             // lb_language2
             // 
             this.lb_language2.AutoSize = true;
-            this.lb_language2.Location = new Point(19, 300);
+            this.lb_language2.Location = new System.Drawing.Point(19, 300);
             this.lb_language2.Name = "lb_language2";
             this.lb_language2.Size = new Size(107, 17);
             this.lb_language2.TabIndex = 3;
@@ -842,7 +842,7 @@ namespace Parallel_Corpus_Processor__ver2_
             // lb_language1
             // 
             this.lb_language1.AutoSize = true;
-            this.lb_language1.Location = new Point(19, 8);
+            this.lb_language1.Location = new System.Drawing.Point(19, 8);
             this.lb_language1.Name = "lb_language1";
             this.lb_language1.Size = new Size(110, 17);
             this.lb_language1.TabIndex = 2;
@@ -857,7 +857,7 @@ namespace Parallel_Corpus_Processor__ver2_
             this.dataGridViewTextBoxColumn1,
             this.dataGridViewTextBoxColumn2,
             this.dataGridViewTextBoxColumn3});
-            this.dataGridView2.Location = new Point(22, 324);
+            this.dataGridView2.Location = new System.Drawing.Point(22, 324);
             this.dataGridView2.Margin = new Padding(3, 4, 3, 4);
             this.dataGridView2.MultiSelect = false;
             this.dataGridView2.Name = "dataGridView2";
@@ -913,7 +913,7 @@ namespace Parallel_Corpus_Processor__ver2_
             this.Left,
             this.Key,
             this.Right});
-            this.dataGridView1.Location = new Point(22, 31);
+            this.dataGridView1.Location = new System.Drawing.Point(22, 31);
             this.dataGridView1.Margin = new Padding(3, 4, 3, 4);
             this.dataGridView1.MultiSelect = false;
             this.dataGridView1.Name = "dataGridView1";
