@@ -125,9 +125,10 @@ namespace Parallel_Corpus_Processor__ver2_
                 {
                     for (int j = 0; j < phrase.Length; j++)
                     {
-                        // The run may cross into the next sentence, because rows are scanned as
-                        // one flat list with no ID_sen check.
-                        if (i + j >= listRw.Count || listRw[i + j].Word.ToLower() != phrase[j])
+                        // Rows are scanned as one flat list, so the ID_sen check keeps the run
+                        // inside one sentence.
+                        if (i + j >= listRw.Count || listRw[i + j].Word.ToLower() != phrase[j]
+                            || listRw[i + j].ID_sen != listRw[i].ID_sen)
                         {
                             break;
                         }

@@ -116,6 +116,7 @@ namespace Parallel_Corpus_Processor__ver2_
                         x_bottom += (TextRenderer.MeasureText(vi.Word, vnSen_tbx.Font).Width / 2) - 2;
                         Pen p1 = new Pen(Color.Blue);
                         aln_panel_graphic.DrawLine(p1, x_top, origin_y_top, x_bottom, origin_y_bottom);
+                        p1.Dispose();
                     }
                 }
                 eng_sentence += en.Word + "        ";
@@ -156,6 +157,7 @@ namespace Parallel_Corpus_Processor__ver2_
                         x_bottom += (TextRenderer.MeasureText(vi.Word, vnSen_tbx.Font).Width / 2) - 2;
                         Pen p1 = new Pen(Color.Blue);
                         aln_panel_graphic.DrawLine(p1, x_top, origin_y_top, x_bottom, origin_y_bottom);
+                        p1.Dispose();
                     }
                 }
                 eng_sentence += en.Word + "        ";
@@ -214,7 +216,10 @@ namespace Parallel_Corpus_Processor__ver2_
         {
             if (listTags.Count == 0) return;
             foreach (Label label in listTags)
+            {
                 info_panel.Controls.Remove(label);
+                label.Dispose();
+            }
         }
     }
 }

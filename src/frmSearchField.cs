@@ -29,6 +29,11 @@ namespace Parallel_Corpus_Processor__ver2_
         List<string> TagSet;
         string tag;
 
+        /// <summary>
+        /// The language of the running search, copied from radEng when it starts.
+        /// </summary>
+        bool isEng;
+
         NumberFormatInfo nfi;
 
         private IContainer components = null;
@@ -92,6 +97,8 @@ namespace Parallel_Corpus_Processor__ver2_
                 TagSet = DataUtils.GetPOSSet(2);
             }
 
+            // The radio changes above may already have filled the list.
+            comboBox1.Items.Clear();
             comboBox1.Items.AddRange(TagSet.ToArray());
 
             // A tag type is disabled only when neither language has any tags of that type.
@@ -123,17 +130,19 @@ namespace Parallel_Corpus_Processor__ver2_
 
         private void search()
         {
-            // Copied on the UI thread before the worker starts, because bw_DoWork reads this field
-            // rather than the combo box.
-            tag = comboBox1.Text;
-
-            if (tag.Trim().Length == 0)
+            // A search requested while one is running is dropped, not queued.
+            if (bw.IsBusy)
             {
                 return;
             }
 
-            // A search requested while one is running is dropped, not queued.
-            if (bw.IsBusy)
+            // Copied on the UI thread before the worker starts, because bw_DoWork and
+            // bw_RunWorkerCompleted read these fields rather than the controls, which the user may
+            // change while the search runs.
+            tag = comboBox1.Text;
+            isEng = radEng.Checked;
+
+            if (tag.Trim().Length == 0)
             {
                 return;
             }
@@ -144,10 +153,11 @@ namespace Parallel_Corpus_Processor__ver2_
         }
 
         /// <summary>
-        /// Runs after bw_DoWork finishes and rebuilds both grids from lsSen.
+        /// Runs after bw_DoWork finishes, stores its result in lsSen and rebuilds both grids from it.
         /// </summary>
         private void bw_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            lsSen = (Dictionary<string, RowWord>)e.Result;
             dataGridView1.Rows.Clear();
             dataGridView2.Rows.Clear();
 
@@ -156,19 +166,19 @@ namespace Parallel_Corpus_Processor__ver2_
             {
                 if (lsSen.Count > 1)
                 {
-                    lb_result.Text = "Tag " + comboBox1.Text + ". Found total " + lsSen.Count.ToString("N", nfi) + " results.";
+                    lb_result.Text = "Tag " + tag + ". Found total " + lsSen.Count.ToString("N", nfi) + " results.";
                 }
                 else
                 {
-                    lb_result.Text = "Tag " + comboBox1.Text + ". Found total " + lsSen.Count + " result.";
+                    lb_result.Text = "Tag " + tag + ". Found total " + lsSen.Count + " result.";
                 }
             }
             else
             {
-                lb_result.Text = "Tag " + comboBox1.Text + ". Found 0 result.";
+                lb_result.Text = "Tag " + tag + ". Found 0 result.";
             }
 
-            if (radEng.Checked)
+            if (isEng)
             {
                 // Rows are added in pairs, one per result, so both grids always have the same row
                 // count and matching indices.
@@ -204,21 +214,22 @@ namespace Parallel_Corpus_Processor__ver2_
 
         /// <summary>
         /// Runs on the worker thread. Selector 1 searches POS tags, 2 NER and 3 SEM, over the
-        /// trimmed lower-cased tag in the language picked by radEng.
+        /// trimmed lower-cased tag in the language picked by radEng. The result is handed on to
+        /// bw_RunWorkerCompleted, so lsSen keeps matching the grids while the search runs.
         /// </summary>
         void bw_DoWork(object sender, DoWorkEventArgs e)
         {
             if (radPOS.Checked)
             {
-                lsSen = SearchFieldUtils.search(tag.Trim().ToLower(), 1, radEng.Checked);
+                e.Result = SearchFieldUtils.search(tag.Trim().ToLower(), 1, isEng);
             }
             if (radNER.Checked)
             {
-                lsSen = SearchFieldUtils.search(tag.Trim().ToLower(), 2, radEng.Checked);
+                e.Result = SearchFieldUtils.search(tag.Trim().ToLower(), 2, isEng);
             }
             if (radSEM.Checked)
             {
-                lsSen = SearchFieldUtils.search(tag.Trim().ToLower(), 3, radEng.Checked);
+                e.Result = SearchFieldUtils.search(tag.Trim().ToLower(), 3, isEng);
             }
         }
 

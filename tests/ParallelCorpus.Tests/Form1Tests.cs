@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Parallel_Corpus_Processor__ver2_;
 using Xunit;
@@ -69,6 +70,31 @@ public class Form1Tests : IDisposable
         ComboBox setBox = (ComboBox)help.Controls.Find("comboBox1", true).Single();
         setBox.SelectedItem = "Vn NER Tags";
         Assert.Equal(19, ((DataGridView)help.Controls.Find("dataGridView1", true).Single()).Rows.Count);
+    }
+
+    [Fact]
+    public void TagSearchShowsTheLanguageAndTagItStartedWith()
+    {
+        MenuItem("Search tags...").PerformClick();
+        Form tags = Application.OpenForms.OfType<frmSearchField>().Single();
+        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        Label result = (Label)tags.Controls.Find("lb_result", true).Single();
+        ComboBox tagBox = (ComboBox)tags.Controls.Find("comboBox1", true).Single();
+        tagBox.Text = "VBZ";
+        ((Button)tags.Controls.Find("btnSeach", true).Single()).PerformClick();
+
+        // The user changes the language and the tag before the search has finished.
+        ((RadioButton)tags.Controls.Find("radViet", true).Single()).Checked = true;
+        tagBox.Text = "Pp";
+        while (result.Text == "Searching ...")
+        {
+            Application.DoEvents();
+        }
+
+        Assert.Equal("Tag VBZ. Found total 2 results.", result.Text);
+        Assert.Equal("English", tags.Controls.Find("lb_language1", true).Single().Text);
+        DataGridView grid = (DataGridView)tags.Controls.Find("dataGridView1", true).Single();
+        Assert.Equal(new[] { "is", "loves" }, grid.Rows.Cast<DataGridViewRow>().Select(row => (string)row.Cells[1].Value));
     }
 
     [Fact]
