@@ -213,7 +213,7 @@ namespace Parallel_Corpus_Processor__ver2_
         }
 
         /// <summary>
-        /// Runs on the worker thread. Selector 1 searches POS tags, 2 NER and 3 SEM, over the
+        /// Runs on the worker thread. The checked radio picks the POS, NER or SEM search, over the
         /// trimmed lower-cased tag in the language picked by radEng. The result is handed on to
         /// bw_RunWorkerCompleted, so lsSen keeps matching the grids while the search runs.
         /// </summary>
@@ -221,15 +221,15 @@ namespace Parallel_Corpus_Processor__ver2_
         {
             if (radPOS.Checked)
             {
-                e.Result = SearchFieldUtils.search(tag.Trim().ToLower(), 1, isEng);
+                e.Result = SearchFieldUtils.search(tag.Trim().ToLower(), SearchFieldUtils.SEARCH_POS, isEng);
             }
             if (radNER.Checked)
             {
-                e.Result = SearchFieldUtils.search(tag.Trim().ToLower(), 2, isEng);
+                e.Result = SearchFieldUtils.search(tag.Trim().ToLower(), SearchFieldUtils.SEARCH_NER, isEng);
             }
             if (radSEM.Checked)
             {
-                e.Result = SearchFieldUtils.search(tag.Trim().ToLower(), 3, isEng);
+                e.Result = SearchFieldUtils.search(tag.Trim().ToLower(), SearchFieldUtils.SEARCH_SEM, isEng);
             }
         }
 
