@@ -15,7 +15,7 @@ namespace Parallel_Corpus_Processor__ver2_
         /// </summary>
         public static Dictionary<string, RowWord> searchWord(string key, bool isCorpusEng, bool isMorph)
         {
-            Dictionary<string, RowWord> list = new Dictionary<string, RowWord>(); ;
+            Dictionary<string, RowWord> list = new Dictionary<string, RowWord>();
             key = key.Trim().Replace(" ", "_");
             if (isCorpusEng == true)
             {

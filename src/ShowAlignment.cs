@@ -65,15 +65,10 @@ namespace Parallel_Corpus_Processor__ver2_
             for (int i = vie.start; i <= vie.end; i++)
                 vie_sentence += DataUtils.listRwVie[i].Word + "        ";
             
-            int text_width_eng = 0;
-            int text_width_vie = 0;
             enSen_tbx.Text = eng_sentence.Trim();
             vnSen_tbx.Text = vie_sentence.Trim();
-            Size msize = TextRenderer.MeasureText(eng_sentence.Trim(), enSen_tbx.Font);
-            text_width_eng = msize.Width;
-
-            Size msize2 = TextRenderer.MeasureText(vie_sentence.Trim(), vnSen_tbx.Font);
-            text_width_vie = msize2.Width;
+            int text_width_eng = TextRenderer.MeasureText(eng_sentence.Trim(), enSen_tbx.Font).Width;
+            int text_width_vie = TextRenderer.MeasureText(vie_sentence.Trim(), vnSen_tbx.Font).Width;
 
             // The text boxes and panel all take the wider sentence's width so lines and tags reach
             // words in both rows.
