@@ -15,10 +15,9 @@ namespace Parallel_Corpus_Processor__ver2_
         }
 
         /// <summary>
-        /// Inside this class, a call to Show() resolves to this method, not to the Show inherited
-        /// from Control, so the form itself is opened through the inherited one.
+        /// Fills the table with the tag set picked in comboBox1.
         /// </summary>
-        private void Show()
+        private void ShowTags()
         {
             // Rows are cleared first; otherwise each new selection would be appended below the
             // previous set.
@@ -79,7 +78,7 @@ namespace Parallel_Corpus_Processor__ver2_
         /// </summary>
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Show();
+            ShowTags();
         }
 
         /// <summary>
